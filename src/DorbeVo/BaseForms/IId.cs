@@ -1,0 +1,7 @@
+namespace BaseForms
+{
+    public interface IId
+    {
+        int Id { get; set; }
+    }
+}

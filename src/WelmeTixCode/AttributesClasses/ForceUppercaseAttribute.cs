@@ -1,0 +1,8 @@
+using System;
+
+namespace WelmeTixCode.AttributesClasses
+{
+    public class ForceUppercaseAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace WelmeTixCode.AttributesClasses
+{
+    public class FormTypeAttribute : Attribute
+    {
+        public FormTypeAttribute(string formType)
+        {
+            FormType = formType;
+        }
+
+        public string FormType { get; }
+    }
+}

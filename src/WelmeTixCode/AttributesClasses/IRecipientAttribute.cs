@@ -1,0 +1,14 @@
+using System;
+
+namespace WelmeTixCode.AttributesClasses
+{
+    public class IRecipientAttribute : Attribute
+    {
+        public IRecipientAttribute(string propertyName)
+        {
+            PropertyName = propertyName;
+        }
+
+        public string PropertyName { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace WelmeTixCode.AttributesClasses
+{
+    public class ImportExportColumnNameAttribute : Attribute
+    {
+        public ImportExportColumnNameAttribute(string importExportColumnName)
+        {
+            ImportExportColumnName = importExportColumnName;
+        }
+
+        public string ImportExportColumnName { get; }
+    }
+}
