@@ -23,15 +23,13 @@ namespace FormLayout
                 .ToArray();
             FieldInfo[] templates = typeof(PrintFormSelect).GetFields(BindingFlags.Public | BindingFlags.Static);
 
-            Type form = forms.FirstOrDefault(t => t.GetCustomAttribute<FormTypeAttribute>()?.FormType == formType);
-            FieldInfo[] formTemplates = templates
-                .Where(f => f.GetCustomAttribute<FormTypeAttribute>()?.FormType == formType)
-                .ToArray();
+            Type form = forms.FirstOrDefault(t => FormTypeOf(t) == formType);
+            FieldInfo[] formTemplates = templates.Where(f => FormTypeOf(f) == formType).ToArray();
 
             if (form == null && formTemplates.Length == 0)
             {
                 string known = string.Join(", ", forms.Concat<MemberInfo>(templates)
-                    .Select(m => m.GetCustomAttribute<FormTypeAttribute>()?.FormType)
+                    .Select(FormTypeOf)
                     .Where(t => t != null)
                     .Distinct()
                     .OrderBy(t => t, StringComparer.Ordinal));
@@ -67,6 +65,11 @@ namespace FormLayout
                 Console.WriteLine($"  {f.GetRawConstantValue()}" + (string.IsNullOrEmpty(title) ? "" : $" ({title})"));
             }
             return 0;
+        }
+
+        private static string FormTypeOf(MemberInfo member)
+        {
+            return member.GetCustomAttribute<FormTypeAttribute>()?.FormType;
         }
     }
 }
