@@ -19,6 +19,11 @@ namespace Forms2023.Tests
             return form.GetProperties().OrderBy(p => p.GetCustomAttribute<DisplayOrderAttribute>().DisplayOrder).ToArray();
         }
 
+        private static bool Accepts(Type form, string property, object value)
+        {
+            return form.GetProperty(property).GetCustomAttributes<ValidationAttribute>().All(a => a.IsValid(value));
+        }
+
         [Fact]
         public void DataInterfacesAreTheSixFormsInTheirDisplayOrder()
         {
@@ -63,6 +68,16 @@ namespace Forms2023.Tests
             PropertyInfo country = typeof(I_1099_NEC).GetProperty(nameof(I_1099_NEC.PAYERS_country_));
             Assert.Equal("US", country.GetCustomAttribute<DefaultValueAttribute>().Value);
             Assert.True(country.IsDefined(typeof(ForceUppercaseAttribute)));
+        }
+
+        [Fact]
+        public void OptionalColumnsAndDocumentedLengthsAreAccepted()
+        {
+            Assert.True(Accepts(typeof(I_5498), nameof(I_5498.TRUSTEES_street_address2_), null));
+            Assert.False(Accepts(typeof(I_5498), nameof(I_5498.TRUSTEES_street_address1_), null));
+
+            Assert.True(Accepts(typeof(I_1099_R), nameof(I_1099_R.Account_number_), "ACCT-2023-0000012345"));
+            Assert.False(Accepts(typeof(I_1099_R), nameof(I_1099_R.Account_number_), "ACCT-2023-00000123456"));
         }
 
         [Fact]

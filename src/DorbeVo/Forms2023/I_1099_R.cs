@@ -279,7 +279,7 @@ namespace DorbeVo.Forms2023
         [ImportExportColumnName("19 Local distribution"), Required, PrintOrder(0), SbaPrintColumnName("Box 19 amt line 2"), DisplayOrder(57), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         decimal? local_distribution_b_ { get; set; }
 
-        [ImportExportColumnName("Account number (see instructions)"), Required,  PrintOrder(0), SbaPrintColumnName("Account number"), DisplayOrder(58), ImportExportExampleData("Account Number can contain up to 20 alpha-numeric characters."), MaxLength(10)]
+        [ImportExportColumnName("Account number (see instructions)"), Required,  PrintOrder(0), SbaPrintColumnName("Account number"), DisplayOrder(58), ImportExportExampleData("Account Number can contain up to 20 alpha-numeric characters."), MaxLength(20)]
         string Account_number_ { get; set; }
 
         /// <summary>

@@ -349,13 +349,12 @@ namespace DorbeVo.Forms2023
 		string PARTICIPANTS_city_state_country_zip_ { get; }
 
 		/// <summary>
-		/// Address2 is Required here while Address1 follows it in display order (45 after 44). Both
-		/// are required, so a blank second line fails validation.
+		/// Address2 comes before Address1 in display order (44, then 45). Only Address1 is
+		/// required, so a blank second line passes validation.
 		/// </summary>
 		[ ImportExportColumnName( "Trustees Street Address2" ), DisplayOrder( 44 ) ]
 		[ PrintOrder( 0 ) ]
 		[ ImportExportExampleData( "" ) ]
-		[ Required ]
 		[ MaxLength( 70 ) ]
 		string TRUSTEES_street_address2_ { get; set; }
 
