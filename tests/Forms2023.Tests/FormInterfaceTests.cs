@@ -71,6 +71,26 @@ namespace Forms2023.Tests
         }
 
         [Fact]
+        public void CompanyNamedInTheLastNameAloneIsAccepted()
+        {
+            var names = new (Type, string, string)[]
+            {
+                (typeof(I_1099_NEC), nameof(I_1099_NEC.RECIPIENTS_first_name_), nameof(I_1099_NEC.RECIPIENTS_last_name_)),
+                (typeof(I_1099_K), nameof(I_1099_K.PAYEES_name_1_), nameof(I_1099_K.PAYEES_name_2_)),
+                (typeof(I_1099_R), nameof(I_1099_R.RECIPIENTS_first_name_), nameof(I_1099_R.RECIPIENTS_last_name_)),
+                (typeof(I_1099_S), nameof(I_1099_S.TRANSFERORS_Name1_), nameof(I_1099_S.TRANSFERORS_Name2_)),
+                (typeof(IW_2C), nameof(IW_2C.Employees_first_), nameof(IW_2C.Employees_last_)),
+            };
+
+            foreach (var (form, first, last) in names)
+            {
+                Assert.True(Accepts(form, first, null), form.Name);
+                Assert.True(Accepts(form, last, "Acme Holdings"), form.Name);
+                Assert.False(Accepts(form, last, null), form.Name);
+            }
+        }
+
+        [Fact]
         public void OptionalColumnsAndDocumentedLengthsAreAccepted()
         {
             Assert.True(Accepts(typeof(I_5498), nameof(I_5498.TRUSTEES_street_address2_), null));

@@ -163,7 +163,7 @@ public interface IW_2C : IId
     /// </summary>
     [DisplayOrder(12), PrintOrder(0),
     ImportExportColumnName("Employee's first name"),
-    Required, MaxLength(250), IRecipient("FirstName"),
+    MaxLength(250), IRecipient("FirstName"),
     ImportExportExampleData("Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
     string Employees_first_ { get; set; }
 

@@ -195,9 +195,8 @@ namespace DorbeVo.Forms2023
             set;
         }
         /// <summary>
-        /// Required here, while the last name is not. The last-name help text tells single-name
-        /// companies to use the last name and leave this blank, so a blank value reaches this
-        /// Required check.
+        /// Not Required, while the last name is. The last-name help text tells single-name
+        /// companies to use the last name and leave this blank.
         /// </summary>
         [IRecipient("FirstName")]
         [ImportExportColumnName("Payee's first name")]
@@ -205,7 +204,6 @@ namespace DorbeVo.Forms2023
         [DisplayOrder(11)]
         [PrintOrder(1)]
         [ImportExportExampleData("Payee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
-        [Required]
         [MaxLength(40)]
         string PAYEES_name_1_
         {
@@ -218,6 +216,7 @@ namespace DorbeVo.Forms2023
         [DisplayOrder(12)]
         [PrintOrder(2)]
         [ImportExportExampleData("Payee's Last Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand.  If an invalid character is entered, there will be an error shown after you import your data.  If the payee is a company and only has one name, you can enter it in this field and leave Payee's First Name blank.")]
+        [Required]
         [MaxLength(40)]
         string PAYEES_name_2_
         {

@@ -164,13 +164,12 @@ namespace DorbeVo.Forms2023
 		[PrintOrder(0)]
 		[ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
 		[SbaPrintColumnName("R-First name")]
-		[Required]
 		[MaxLength(250)]
 		string RECIPIENTS_first_name_ { get; set; }
 
 		/// <summary>
-		/// Unlike the first name, the last name carries no Required attribute, so it may be left
-		/// empty.
+		/// Unlike the first name, the last name carries the Required attribute: a company with one
+		/// name enters it here and leaves the first name empty.
 		/// </summary>
 		[IRecipient("LastName")]
 		[ImportExportColumnName("Recipient's last name")]
@@ -178,6 +177,7 @@ namespace DorbeVo.Forms2023
 		[PrintOrder(0)]
 		[ImportExportExampleData("Recipient's Last Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. If the recipient is a company and only has one name, you can enter it in this field and leave Recipient's First Name blank.")]
 		[SbaPrintColumnName("R-Last Name/Company")]
+		[Required]
 		[MaxLength(250)]
 		string RECIPIENTS_last_name_ { get; set; }
 

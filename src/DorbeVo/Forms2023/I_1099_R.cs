@@ -87,7 +87,7 @@ namespace DorbeVo.Forms2023
         [IRecipient("TinNumber"),  ImportExportColumnName("Recipient's TIN"), Required, MaxLength(11), PrintOrder(0), SbaPrintColumnName("R-TIN"), DisplayOrder(11), ImportExportExampleData("Recipient's Tax ID must be 9 numeric digits as an  EIN XX-XXXXXXX, SSN XXX-XX-XXXX, or Unknown XXXXXXXXX.")]
         string RECIPIENTS_TIN_ { get; set; }
 
-        [IRecipient("FirstName"), ImportExportColumnName("Recipient's first name"), Required, MaxLength(250), PrintOrder(0), SbaPrintColumnName("R-First name"), DisplayOrder(12), ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
+        [IRecipient("FirstName"), ImportExportColumnName("Recipient's first name"), MaxLength(250), PrintOrder(0), SbaPrintColumnName("R-First name"), DisplayOrder(12), ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         string RECIPIENTS_first_name_ { get; set; }
 
         /// <summary>

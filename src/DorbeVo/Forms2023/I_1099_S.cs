@@ -140,13 +140,12 @@ namespace DorbeVo.Forms2023
 		[ImportExportColumnName( "Transferor's first name" ), DisplayOrder( 12 )]
 		[ImportExportExampleData( "Transferor's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. " )]
 		[SbaPrintColumnName( "R-First name" )]
-		[Required]
 		[MaxLength(250)]
 		string TRANSFERORS_Name1_ { get; set; }
 
 		/// <summary>
-		/// Required even though the help text lets a company put its single name here and leave the
-		/// first name blank. This field is the one that must be present.
+		/// Required, and the help text lets a company put its single name here and leave the first
+		/// name blank. This field is the one that must be present.
 		/// </summary>
 		[PrintOrder( 0 ), IRecipient( "LastName" )]
 		[ImportExportColumnName( "Transferor's last name" ), DisplayOrder( 13 )]
