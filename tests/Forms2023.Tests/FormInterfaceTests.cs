@@ -71,6 +71,22 @@ namespace Forms2023.Tests
         }
 
         [Fact]
+        public void SecondStateLineMayBeLeftBlank()
+        {
+            var lineTwo = new (Type, string[])[]
+            {
+                (typeof(I_1099_NEC), new[] { nameof(I_1099_NEC.State_filing_b_), nameof(I_1099_NEC.State_tax_withheld_B_), nameof(I_1099_NEC.StatePayers_state_b1_), nameof(I_1099_NEC.StatePayers_state_no_B_), nameof(I_1099_NEC.State_income_B_) }),
+                (typeof(I_1099_K), new[] { nameof(I_1099_K.State_name_b_), nameof(I_1099_K.State_identification_b_), nameof(I_1099_K.State_tax_withheld_b_) }),
+                (typeof(I_1099_R), new[] { nameof(I_1099_R.State_tax_withheld_b_), nameof(I_1099_R.State_No_b_), nameof(I_1099_R.State_distribution_b_), nameof(I_1099_R.Local_tax_withheld_b_), nameof(I_1099_R.name_of_locality_b_), nameof(I_1099_R.local_distribution_b_) }),
+                (typeof(IW_2C), InDisplayOrder(typeof(IW_2C)).Where(p => p.GetCustomAttribute<DisplayOrderAttribute>().DisplayOrder is >= 92 and <= 105).Select(p => p.Name).ToArray()),
+            };
+
+            foreach (var (form, properties) in lineTwo)
+                Assert.All(properties, p => Assert.True(Accepts(form, p, null), form.Name + "." + p));
+            Assert.False(Accepts(typeof(I_1099_NEC), nameof(I_1099_NEC.StatePayers_state_no_A_), null));
+        }
+
+        [Fact]
         public void CompanyNamedInTheLastNameAloneIsAccepted()
         {
             var names = new (Type, string, string)[]

@@ -878,19 +878,19 @@ public interface IW_2C : IId
 
     /// <summary>
     /// This starts state/local row 2, display orders 92 to 105, which mirrors row 1 field for
-    /// field.
+    /// field but without Required, so a form with one state leaves it blank.
     /// </summary>
     [DisplayOrderAttribute(92), PrintOrder(0),
     ImportExportColumnName("15. Previously Reported State"),
     SbaPrintColumnName("Box 15(2) ST Prev"),
-    Required, ForceUppercase, MaxLength(25),
+    ForceUppercase, MaxLength(25),
     ImportExportExampleData(@"State Code  must contain only 2 alpha characters.  State Code is required if you are providing a Payer's State ID number.")]
     string State_prev_b_ { get; set; }
 
     [DisplayOrderAttribute(93), PrintOrder(0),
     ImportExportColumnName("15. Correct Information State"),
     SbaPrintColumnName("Box 15(2) ST Corr"),
-    Required, ForceUppercase, MaxLength(25),
+    ForceUppercase, MaxLength(25),
     ImportExportExampleData(@"State Code  must contain only 2 alpha characters.  State Code is required if you are providing a Payer's State ID number.")]
     string State_corr_b_ { get; set; }
 
@@ -900,21 +900,20 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(94), PrintOrder(0),
     ImportExportColumnName("15. Previously reported Employer’s state ID number"),
     SbaPrintColumnName("Box 15(2) ID# Prev"),
-    Required, MaxLength(15),
+    MaxLength(15),
     ImportExportExampleData(@"Maximum alpha-numeric characters allowed is 20.")]
     string Employers_state_ID_prev_no_b_ { get; set; }
 
     [DisplayOrderAttribute(95), PrintOrder(0),
     ImportExportColumnName("15. Correct information Employer’s state ID number"),
     SbaPrintColumnName("Box 15(2) ID# Corr"),
-    Required, MaxLength(15),
+    MaxLength(15),
     ImportExportExampleData(@"Maximum alpha-numeric characters allowed is 20.")]
     string Employers_state_ID_corr_no_b_ { get; set; }
 #nullable enable
     [DisplayOrderAttribute(96), PrintOrder(0),
     ImportExportColumnName("16. Previously reported State wages, tips, etc."),
     SbaPrintColumnName("Box 16(2) Amt Prev"),
-    Required,
     ImportExportExampleData(@"Maximum numeric characters allowed is 11.")]
     decimal? State_wages_tips_prev_b_ { get; set; }
 #nullable disable
@@ -922,7 +921,6 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(97), PrintOrder(0),
     ImportExportColumnName("16. Correct information State wages, tips, etc."),
     SbaPrintColumnName("Box 16(2) Amt Corr"),
-    Required,
     ImportExportExampleData(@"Maximum numeric characters allowed is 11.")]
     decimal? State_wages_tips_corr_b_ { get; set; }
 #nullable disable
@@ -930,7 +928,6 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(98), PrintOrder(0),
     ImportExportColumnName("17. Previously reported State income tax"),
     SbaPrintColumnName("Box 17(2) Amt Prev"),
-    Required,
     ImportExportExampleData(@"Maximum numeric characters allowed is 11.")]
     decimal? State_income_tax_prev_b_ { get; set; }
 #nullable disable
@@ -938,7 +935,6 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(99), PrintOrder(0),
     ImportExportColumnName("17. Correct information State income tax"),
     SbaPrintColumnName("Box 17(2) Amt Corr"),
-    Required,
     ImportExportExampleData(@"Maximum numeric characters allowed is 11.")]
     decimal? State_income_tax_corr_b_ { get; set; }
 #nullable disable
@@ -946,7 +942,6 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(100), PrintOrder(0),
     ImportExportColumnName("18. Previously reported Local wages, tips, etc."),
     SbaPrintColumnName("Box 18(2) Amt Prev"),
-    Required,
     ImportExportExampleData(@"Maximum numeric characters allowed is 11.")]
     decimal? Local_wages_tips_prev_b_ { get; set; }
 #nullable disable
@@ -954,7 +949,6 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(101), PrintOrder(0),
     ImportExportColumnName("18. Correct information Local wages, tips, etc."),
     SbaPrintColumnName("Box 18(2) Amt Corr"),
-    Required,
     ImportExportExampleData(@"Maximum numeric characters allowed is 11.")]
     decimal? Local_wages_tips_corr_b_ { get; set; }
 #nullable disable
@@ -962,7 +956,6 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(102), PrintOrder(0),
     ImportExportColumnName("19. Previously reported Local income tax"),
     SbaPrintColumnName("Box 19(2) Amt Prev"),
-    Required,
     ImportExportExampleData(@"Maximum numeric characters allowed is 11.")]
     decimal? Local_income_tax_prev_b_ { get; set; }
 #nullable disable
@@ -974,7 +967,6 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(103), PrintOrder(0),
     ImportExportColumnName("19. Correct information Local income tax"),
     SbaPrintColumnName("Box 19(2) Amt Corr"),
-    Required,
     ImportExportExampleData(@"Maximum alpha characters allowed is 7.")]
     decimal? Local_income_tax_corr_b_ { get; set; }
 #nullable disable
@@ -984,14 +976,14 @@ public interface IW_2C : IId
     [DisplayOrderAttribute(104), PrintOrder(0),
     ImportExportColumnName("20. Previously reported Locality name"),
     SbaPrintColumnName("Box 20(2) Text Prev"),
-    Required, MaxLength(15),
+    MaxLength(15),
     ImportExportExampleData(@"Maximum alpha characters allowed is 7.")]
     string Locality_name_prev_b_ { get; set; }
 
     [DisplayOrderAttribute(105), PrintOrder(0),
     ImportExportColumnName("20. Correct information Locality name"),
     SbaPrintColumnName("Box 20(2) Text Corr"),
-    Required, MaxLength(15),
+    MaxLength(15),
     ImportExportExampleData(@"Maximum alpha characters allowed is 7.")]
     string Locality_name_corr_b_ { get; set; }
 

@@ -659,7 +659,6 @@ namespace DorbeVo.Forms2023
         [DisplayOrder(47)]
         [PrintOrder(47)]
         [ImportExportExampleData("State Code must contain only 2 alpha characters.")]
-        [Required]
         [ForceUppercase]
         [MaxLength(2)]
         string State_name_b_
@@ -672,7 +671,6 @@ namespace DorbeVo.Forms2023
         [DisplayOrder(48)]
         [PrintOrder(48)]
         [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
-        [Required]
         [MaxLength(20)]
         string State_identification_b_
         {
@@ -684,7 +682,6 @@ namespace DorbeVo.Forms2023
         [DisplayOrder(49)]
         [PrintOrder(49)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
-        [Required]
         Nullable<decimal> State_tax_withheld_b_
         {
             get;

@@ -352,7 +352,6 @@ namespace DorbeVo.Forms2023
 		[DisplayOrder(30)]
 		[PrintOrder(0)]
 		[ImportExportExampleData("You may enter up to two states per 1099-NEC form. If we support the state, and you want us to file this first entry directly with the state, enter TRUE.   If not, enter FALSE or leave this field blank.   States supported include: DC, DE, GA, KS, LA, MI, MN, MS, NC, ND, OR, UT, VA, VT, and WI")]
-		[Required]
 		bool? State_filing_b_ { get; set; }
 
 		[ImportExportColumnName("5 State tax withheld")]
@@ -360,7 +359,6 @@ namespace DorbeVo.Forms2023
 		[PrintOrder(0)]
 		[ImportExportExampleData("Maximum numeric characters allowed is 12.")]
 		[SbaPrintColumnName("Box 5 amt Line 2")]
-		[Required]
 		decimal? State_tax_withheld_B_ { get; set; }
 
 		[ImportExportColumnName("6 State")]
@@ -368,7 +366,6 @@ namespace DorbeVo.Forms2023
 		[PrintOrder(0)]
 		[ImportExportExampleData("State Code must contain only 2 alpha characters.")]
 		[SbaPrintColumnName("Box 6 state Line 2")]
-		[Required]
 		[ForceUppercase]
 		string StatePayers_state_b1_ { get; set; }
 
@@ -377,7 +374,6 @@ namespace DorbeVo.Forms2023
 		[PrintOrder(0)]
 		[ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
 		[SbaPrintColumnName("Box 6 ID number Line 2")]
-		[Required]
 		[MaxLength(20)]
 		string StatePayers_state_no_B_ { get; set; }
 
@@ -386,7 +382,6 @@ namespace DorbeVo.Forms2023
 		[PrintOrder(0)]
 		[ImportExportExampleData("Maximum numeric characters allowed is 12.")]
 		[SbaPrintColumnName("Box 7 amt line 2")]
-		[Required]
 		decimal? State_income_B_ { get; set; }
 
 		[ImportExportColumnName("Account number (see instructions)")]

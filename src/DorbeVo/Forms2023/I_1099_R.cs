@@ -245,16 +245,16 @@ namespace DorbeVo.Forms2023
         [ImportExportColumnName("File directly with state"), PrintOrder(0), DisplayOrder(46), ImportExportExampleData("You may enter up to two states per 1099-R form. If we support the state, and you want us to file this first entry directly with the state, enter TRUE.   If not, enter FALSE or leave this field blank.   States supported include: DC, DE, GA, KS, LA, MI, MN, MS, NC, ND, OR, UT, VA, VT, and WI")]
         bool? State_filing_b_ { get; set; }
 
-        [ImportExportColumnName("14 State tax withheld"), Required, PrintOrder(0), SbaPrintColumnName("Box 14 amt line 2"), DisplayOrder(47), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("14 State tax withheld"), PrintOrder(0), SbaPrintColumnName("Box 14 amt line 2"), DisplayOrder(47), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         decimal? State_tax_withheld_b_ { get; set; }
 
         [ImportExportColumnName("15 State"), ForceUppercase, PrintOrder(0), SbaPrintColumnName("Box 15 State Line 2"), DisplayOrder(48), ImportExportExampleData("State Code must contain only 2 alpha characters."), MaxLength(2)]
         string StatePayers_state_b1_ { get; set; }
 
-        [ImportExportColumnName("15 Payer's state no."), Required, PrintOrder(0), SbaPrintColumnName("Box 15 ID Number Line 2"), DisplayOrder(50), ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), MaxLength(20)]
+        [ImportExportColumnName("15 Payer's state no."), PrintOrder(0), SbaPrintColumnName("Box 15 ID Number Line 2"), DisplayOrder(50), ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), MaxLength(20)]
         string State_No_b_ { get; set; }
 
-        [ImportExportColumnName("16 State distribution"), Required, PrintOrder(0), SbaPrintColumnName("Box 16 amt line 2"), DisplayOrder(51), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("16 State distribution"), PrintOrder(0), SbaPrintColumnName("Box 16 amt line 2"), DisplayOrder(51), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         decimal? State_distribution_b_ { get; set; }
 
         /// <summary>
@@ -270,13 +270,13 @@ namespace DorbeVo.Forms2023
         [ImportExportColumnName("19 Local distribution"), Required, PrintOrder(0), SbaPrintColumnName("Box 19 amt line 1"), DisplayOrder(54), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         decimal? local_distribution_a_ { get; set; }
 
-        [ImportExportColumnName("17 Local tax withheld"), Required, PrintOrder(0), SbaPrintColumnName("Box 17 amt line 2"), DisplayOrder(55), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("17 Local tax withheld"), PrintOrder(0), SbaPrintColumnName("Box 17 amt line 2"), DisplayOrder(55), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         decimal? Local_tax_withheld_b_ { get; set; }
 
-        [ImportExportColumnName("18 Name of locality"), Required, PrintOrder(0), SbaPrintColumnName("Box 18 Locality Line 2"), DisplayOrder(56), ImportExportExampleData("Maximum alpha characters allowed is 15."), MaxLength(20)]
+        [ImportExportColumnName("18 Name of locality"), PrintOrder(0), SbaPrintColumnName("Box 18 Locality Line 2"), DisplayOrder(56), ImportExportExampleData("Maximum alpha characters allowed is 15."), MaxLength(20)]
         string name_of_locality_b_ { get; set; }
 
-        [ImportExportColumnName("19 Local distribution"), Required, PrintOrder(0), SbaPrintColumnName("Box 19 amt line 2"), DisplayOrder(57), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
+        [ImportExportColumnName("19 Local distribution"), PrintOrder(0), SbaPrintColumnName("Box 19 amt line 2"), DisplayOrder(57), ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         decimal? local_distribution_b_ { get; set; }
 
         [ImportExportColumnName("Account number (see instructions)"), Required,  PrintOrder(0), SbaPrintColumnName("Account number"), DisplayOrder(58), ImportExportExampleData("Account Number can contain up to 20 alpha-numeric characters."), MaxLength(20)]
